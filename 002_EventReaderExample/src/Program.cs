@@ -12,8 +12,8 @@ namespace EventReaderExample
             // This is an example of how to use the reader...
 
             Reader reader = new Reader();
-            // Absolute path to one script file; runs elsewhere need it edited.
-            string path = "C:\\Paradox\\Crusader Kings II\\events\\bastard_events.txt";
+            // The script file is the first argument; without one, this absolute path is read.
+            string path = args.Length > 0 ? args[0] : "C:\\Paradox\\Crusader Kings II\\events\\bastard_events.txt";
 
             // Parse must run before the loops, since they only read the dictionaries Parse fills.
             // A file without events of some kind leaves that group with a header and no keys.

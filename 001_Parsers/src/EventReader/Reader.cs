@@ -7,6 +7,8 @@ using System.IO;
 
 using Hime.Redist;
 using Hime.Redist.Parsers;
+using Parsers.Event;
+using Parsers.Options;
 
 using System.Drawing;
 

@@ -1,0 +1,13 @@
+using System;
+using System.IO;
+
+namespace Parsers.Tests
+{
+    static class TestData
+    {
+        public static string Path(params string[] parts)
+        {
+            return System.IO.Path.Combine(AppContext.BaseDirectory, "Data", System.IO.Path.Combine(parts));
+        }
+    }
+}
