@@ -2,7 +2,7 @@ using System.Linq;
 using Parsers.EventReader;
 using Xunit;
 
-namespace Parsers.Tests
+namespace ParsersTests
 {
     public class EventReaderTests
     {
@@ -27,7 +27,7 @@ namespace Parsers.Tests
         {
             Reader reader = new Reader();
             reader.Parse(TestData.Path("Events", "kinds.txt"));
-            var e = reader.NarrativeEvents["kinds.1"];
+            Event e = reader.NarrativeEvents["kinds.1"];
 
             Assert.Equal("narrative_event", e.EventType);
             Assert.Equal("EVTNAME_kinds_1", e.Title);
@@ -47,7 +47,7 @@ namespace Parsers.Tests
         {
             Reader reader = new Reader();
             reader.Parse(TestData.Path("Events", "kinds.txt"));
-            var e = reader.NarrativeEvents["kinds.1"];
+            Event e = reader.NarrativeEvents["kinds.1"];
 
             Assert.Equal(false, e.Triggers.Options.Single().Value);
             Assert.Equal(new[] { "A", "B" }, e.Options.Select(o => (string)o.Options[0].Value).Select(v => v.Trim('"')));

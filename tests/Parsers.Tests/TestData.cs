@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace Parsers.Tests
+namespace ParsersTests
 {
     static class TestData
     {

@@ -155,7 +155,7 @@ namespace Parsers.EventReader
             optionNodes = node.Children.Where(child => child.Symbol.Name == "groupOption");
             foreach (SyntaxTreeNode on in optionNodes)
             {
-                optionGroups.Add(ParseOptionGroup(on));
+                optionGroups.Add(OptionGroup.Parse(on));
             }
 
             // Recognised keys are moved onto the event and removed, so the option dictionaries
@@ -225,84 +225,6 @@ namespace Parsers.EventReader
                 dict.Remove(c.NamespaceID ?? c.NumberID.ToString());
                 dict.Add(c.NamespaceID ?? c.NumberID.ToString(), c);
             }
-        }
-
-        OptionGroup ParseOptionGroup(SyntaxTreeNode node)
-        {
-            OptionGroup group = new OptionGroup();
-
-            SymbolTokenText sym = (SymbolTokenText)node.Children[0].Symbol;
-
-            int iid;
-            // Purely numeric group names become NumID and leave StringID unset, so they fall
-            // through to MiscOptionGroups in ParseEvent.
-            if (int.TryParse(sym.ValueText, out iid))
-                group.NumID = iid;
-            else
-                group.StringID = sym.ValueText;
-
-            var idOptions = node.Children.Where(child => child.Symbol.Name == "Option");
-
-            foreach (SyntaxTreeNode idOption in idOptions)
-            {
-                SyntaxTreeNode optionParent = idOption.Children[0];
-                SymbolTokenText optionName = (SymbolTokenText)optionParent.Children[0].Symbol;
-                SymbolTokenText optionValue = (SymbolTokenText)optionParent.Children[1].Symbol;
-
-                switch (optionParent.Symbol.Name)
-                {
-                    case "idOption":
-
-                        group.Options.Add(new Option(optionName.ValueText, optionValue.ValueText, Option.OptionType.IDOption, group));
-                        break;
-
-                    case "boolOption":
-
-                        group.Options.Add(new Option(optionName.ValueText, optionValue.ValueText == "yes", Option.OptionType.BoolOption, group));
-                        break;
-
-                    case "stringOption":
-
-                        group.Options.Add(new Option(optionName.ValueText, optionValue.ValueText, Option.OptionType.StringOption, group));
-                        break;
-
-                    case "numberOption":
-
-                        group.Options.Add(new Option(optionName.ValueText, double.Parse(optionValue.ValueText), Option.OptionType.NumberOption, group));
-                        break;
-
-                    case "colorOption":
-
-                        // Colour options carry three components after the name, at children 1 to
-                        // 3, instead of a single value.
-                        int r = int.Parse((optionParent.Children[1].Symbol as SymbolTokenText).ValueText);
-                        int g = int.Parse((optionParent.Children[2].Symbol as SymbolTokenText).ValueText);
-                        int b = int.Parse((optionParent.Children[3].Symbol as SymbolTokenText).ValueText);
-
-                        r.Clamp(0, 255);
-                        g.Clamp(0, 255);
-                        b.Clamp(0, 255);
-
-                        group.Options.Add(new Option(optionName.ValueText, Color.FromArgb(r, g, b), Option.OptionType.ColorOption, group));
-                        break;
-                }
-            }
-
-            // Named sub-groups are added before integer-id sub-groups, so SubGroups does not keep
-            // their order in the file.
-            var groupOptions = node.Children.Where(c => c.Symbol.Name == "groupOption").ToList();
-            foreach (SyntaxTreeNode og in groupOptions)
-            {
-                group.SubGroups.Add(ParseOptionGroup(og));
-            }
-
-            groupOptions = node.Children.Where(c => c.Symbol.Name == "intIdOptionGroup").ToList();
-            foreach (SyntaxTreeNode og in groupOptions)
-            {
-                group.SubGroups.Add(ParseOptionGroup(og));
-            }
-
-            return group;
         }
     }
 }

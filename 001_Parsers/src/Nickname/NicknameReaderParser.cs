@@ -44,9 +44,9 @@ namespace Parsers.Nickname
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			// The middle node of the three is promoted in the syntax tree. Promotion is set before
+			// The middle node of the three is dropped from the syntax tree. Drop is set before
 			// AddChild so the family records the node with its action already in place.
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
 			family.AddChild(nodes[2]);
 
@@ -59,7 +59,7 @@ namespace Parsers.Nickname
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
 			family.AddChild(nodes[2]);
 
@@ -72,7 +72,7 @@ namespace Parsers.Nickname
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
 			family.AddChild(nodes[2]);
 
@@ -85,7 +85,7 @@ namespace Parsers.Nickname
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
 			family.AddChild(nodes[2]);
 
@@ -102,14 +102,14 @@ namespace Parsers.Nickname
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
-			nodes[2].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[2].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[2]);
 			family.AddChild(nodes[3]);
 			family.AddChild(nodes[4]);
 			family.AddChild(nodes[5]);
-			nodes[6].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[6].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[6]);
 
 			if (!root.HasEquivalentFamily(family))
@@ -124,11 +124,11 @@ namespace Parsers.Nickname
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
-			nodes[2].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[2].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[2]);
-			nodes[3].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[3].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[3]);
 
 			if (!root.HasEquivalentFamily(family))
@@ -139,18 +139,18 @@ namespace Parsers.Nickname
 		}
 		/// <summary>
 		/// This is the five-child form of groupOption. State 19 reduces it with length 5, and the
-		/// extra fourth child is the only one not promoted.
+		/// extra fourth child is the only one not dropped.
 		/// </summary>
 		private static void Production_16_1(BaseRNGLR1Parser parser, Hime.Redist.Parsers.SPPFNode root, List<Hime.Redist.Parsers.SPPFNode> nodes)
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
-			nodes[2].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[2].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[2]);
 			family.AddChild(nodes[3]);
-			nodes[4].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[4].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[4]);
 
 			if (!root.HasEquivalentFamily(family))
@@ -215,13 +215,13 @@ namespace Parsers.Nickname
 
 		}
 		/// <summary>
-		/// Unlike the other Option alternatives, this one drops its single child, so that
-		/// alternative leaves no node of its own in the syntax tree.
+		/// Unlike the other Option alternatives, this one promotes its single child, so the group
+		/// takes the Option's place in the syntax tree.
 		/// </summary>
 		private static void Production_17_5(BaseRNGLR1Parser parser, Hime.Redist.Parsers.SPPFNode root, List<Hime.Redist.Parsers.SPPFNode> nodes)
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
-			nodes[0].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
+			nodes[0].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
 			family.AddChild(nodes[0]);
 
 			if (!root.HasEquivalentFamily(family))
@@ -310,15 +310,15 @@ namespace Parsers.Nickname
 
 		}
 		/// <summary>
-		/// The first child is dropped and the second is promoted, so the tree root comes from the
-		/// second symbol of the axiom rule.
+		/// The first child is promoted and the second is dropped, so the tree root comes from the
+		/// first symbol of the axiom rule.
 		/// </summary>
 		private static void Production_1B_0(BaseRNGLR1Parser parser, Hime.Redist.Parsers.SPPFNode root, List<Hime.Redist.Parsers.SPPFNode> nodes)
 		{
 			Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
-			nodes[0].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
+			nodes[0].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
 			family.AddChild(nodes[0]);
-			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
+			nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
 			family.AddChild(nodes[1]);
 
 			if (!root.HasEquivalentFamily(family))
