@@ -19,6 +19,11 @@ namespace Parsers.Options
 		public OptionType Type;
 		public OptionGroup Parent;
 
+		/// <summary>
+		/// An option that belongs to no group.
+		/// </summary>
+		public Option(string name, object value, OptionType type) : this(name, value, type, null) { }
+
 		public Option(string name, object value, OptionType type, OptionGroup parent)
 		{
 			Name = name;

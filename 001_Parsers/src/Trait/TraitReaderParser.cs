@@ -183,9 +183,9 @@ namespace Parsers.Trait
 		}
 		private static void Production_16_4(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
-			// Resetting the action to None keeps this child as its own node, even if another
-			// reduction had set Promote or Drop on the shared SPPF node.
-			nodes[0].Action = SyntaxTreeNodeAction.None;
+			// Promote puts the group in the Option's place, so the trait holds a groupOption node
+			// with the group's children.
+			nodes[0].Action = SyntaxTreeNodeAction.Promote;
 			sppffam.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(sppffam))
 				root.AddFamily(sppffam);
@@ -235,7 +235,7 @@ namespace Parsers.Trait
 				root.AddFamily(sppffam);
 		}
 		/// <summary>
-		/// Non-empty alternative of Traits: its single child is the promoted list of traits.
+		/// Non-empty alternative of Traits: its single child is the replaced list of traits.
 		/// </summary>
 		private static void Production_19_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
@@ -244,19 +244,19 @@ namespace Parsers.Trait
 				root.AddFamily(sppffam);
 		}
 		private static void Production_1A_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			// Variables from here down are the helper lists behind repetitions. Promote splices
+			// Variables from here down are the helper lists behind repetitions. Replace splices
 			// their children into the parent, so a list of three traits becomes three siblings
 			// rather than a nested chain.
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(sppffam))
 				root.AddFamily(sppffam);
 		}
 		private static void Production_1A_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			// The recursive step adds the earlier list and one new element. With Promote at every
+			// The recursive step adds the earlier list and one new element. With Replace at every
 			// level the chain flattens into a single sequence.
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			sppffam.AddChild(nodes[1]);
@@ -267,7 +267,7 @@ namespace Parsers.Trait
 		/// Same flattening rule as Production_1A_0, for a different helper list.
 		/// </summary>
 		private static void Production_1C_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(sppffam))
@@ -277,7 +277,7 @@ namespace Parsers.Trait
 		/// Same flattening rule as Production_1A_1, for a different helper list.
 		/// </summary>
 		private static void Production_1C_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			sppffam.AddChild(nodes[1]);
@@ -286,24 +286,24 @@ namespace Parsers.Trait
 		}
 		/// <summary>
 		/// This helper list has four alternatives, two of length one and two of length two; all of
-		/// them are promoted so the parent sees a flat sequence.
+		/// them are replaced so the parent sees a flat sequence.
 		/// </summary>
 		private static void Production_1D_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(sppffam))
 				root.AddFamily(sppffam);
 		}
 		private static void Production_1D_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(sppffam))
 				root.AddFamily(sppffam);
 		}
 		private static void Production_1D_2(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			sppffam.AddChild(nodes[1]);
@@ -311,7 +311,7 @@ namespace Parsers.Trait
 				root.AddFamily(sppffam);
 		}
 		private static void Production_1D_3(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			sppffam.AddChild(nodes[1]);
@@ -322,7 +322,7 @@ namespace Parsers.Trait
 		/// Same flattening rule as Production_1A_0, for a different helper list.
 		/// </summary>
 		private static void Production_1E_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(sppffam))
@@ -332,7 +332,7 @@ namespace Parsers.Trait
 		/// Same flattening rule as Production_1A_1, for a different helper list.
 		/// </summary>
 		private static void Production_1E_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-			root.Action = SyntaxTreeNodeAction.Promote;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
 			sppffam.AddChild(nodes[0]);
 			sppffam.AddChild(nodes[1]);
@@ -345,9 +345,9 @@ namespace Parsers.Trait
 		/// </summary>
 		private static void Production_1F_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
 			SPPFNodeFamily sppffam = new SPPFNodeFamily(root);
-			// None overrides any Promote left on the Traits node, so it stays the root instead of
-			// being spliced away.
-			nodes[0].Action = SyntaxTreeNodeAction.None;
+			// Promote makes the Traits node the root: the axiom takes its symbol and its
+			// children.
+			nodes[0].Action = SyntaxTreeNodeAction.Promote;
 			sppffam.AddChild(nodes[0]);
 			nodes[1].Action = SyntaxTreeNodeAction.Drop;
 			sppffam.AddChild(nodes[1]);
@@ -365,7 +365,7 @@ namespace Parsers.Trait
 		/// The parser's list of nullable choices.
 		/// </summary>
 		private static SPPFNode[] staticNullChoicesSPPF = {
-			new SPPFNode(null, 0, SyntaxTreeNodeAction.Promote)
+			new SPPFNode(null, 0, SyntaxTreeNodeAction.Replace)
 		};
 		
 		/// <summary>
