@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using Parsers.Options;
 
 namespace Parsers.ReligionReader
 {
@@ -251,9 +252,9 @@ namespace Parsers.ReligionReader
                         int c1 = (int)(r > 1 ? r : r * 255);
                         int c2 = (int)(g > 1 ? g : g * 255);
                         int c3 = (int)(b > 1 ? b : b * 255);
-                        c1.Clamp(0, 255);
-                        c2.Clamp(0, 255);
-                        c3.Clamp(0, 255);
+                        c1 = c1.Clamp(0, 255);
+                        c2 = c2.Clamp(0, 255);
+                        c3 = c3.Clamp(0, 255);
                         colors.Add(System.Drawing.Color.FromArgb(c1, c2, c3));
                         break;
                 }

@@ -33,14 +33,13 @@ namespace Parsers.ReligionReader {
             new SymbolVariable(32, "_Axiom_")};
 
         /// <summary>
-        /// Action for idOption. It takes three nodes and splices the middle one into this node with
-        /// REDUCE_AND_INLINE, so the middle node's own children appear here rather than a node for
-        /// it.
+        /// Action for idOption. It takes three nodes and drops the middle one with Drop, so only
+        /// the name and the value appear here.
         /// </summary>
         private static void Production_11_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             // The parser can reach the same reduction along more than one stack path. Without this
@@ -53,12 +52,12 @@ namespace Parsers.ReligionReader {
 
         /// <summary>
         /// Action for boolOption, with the same three-node shape as Production_11_0. Only the
-        /// middle node is inlined.
+        /// middle node is dropped.
         /// </summary>
         private static void Production_12_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family)) {
@@ -68,12 +67,12 @@ namespace Parsers.ReligionReader {
 
         /// <summary>
         /// Action for stringOption. It has the same three-node shape, and only the middle node is
-        /// inlined.
+        /// dropped.
         /// </summary>
         private static void Production_13_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family)) {
@@ -83,12 +82,12 @@ namespace Parsers.ReligionReader {
 
         /// <summary>
         /// Action for numberOption. It has the same three-node shape, and only the middle node is
-        /// inlined.
+        /// dropped.
         /// </summary>
         private static void Production_14_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family)) {
@@ -97,22 +96,22 @@ namespace Parsers.ReligionReader {
         }
 
         /// <summary>
-        /// Action for colorOption, which reads seven nodes. Nodes 0 to 2 and node 6 are inlined,
+        /// Action for colorOption, which reads seven nodes. Nodes 0 to 2 and node 6 are dropped,
         /// while nodes 3, 4 and 5 are added as they are. The pop count of 7 for staticRules[4] in
         /// state 42 must stay in step with this.
         /// </summary>
         private static void Production_15_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
-            nodes[0].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[0].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
             family.AddChild(nodes[4]);
             family.AddChild(nodes[5]);
-            nodes[6].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[6].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[6]);
             if (!root.HasEquivalentFamily(family)) {
                 root.AddFamily(family);
@@ -166,18 +165,18 @@ namespace Parsers.ReligionReader {
 
         /// <summary>
         /// Action for GodName, which reads five nodes. Only node 3 is added without an action, and
-        /// the rest are inlined. State 45 pops 5 to match.
+        /// the rest are dropped. State 45 pops 5 to match.
         /// </summary>
         private static void Production_17_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
-            nodes[0].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[0].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family)) {
                 root.AddFamily(family);
@@ -186,17 +185,17 @@ namespace Parsers.ReligionReader {
 
         /// <summary>
         /// Action for Religion, which reads five nodes. Nodes 0 and 3 are added as they are, and
-        /// nodes 1, 2 and 4 are inlined. State 33 pops 5 to match.
+        /// nodes 1, 2 and 4 are dropped. State 33 pops 5 to match.
         /// </summary>
         private static void Production_18_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family)) {
                 root.AddFamily(family);
@@ -210,12 +209,12 @@ namespace Parsers.ReligionReader {
         private static void Production_19_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family)) {
                 root.AddFamily(family);
@@ -236,11 +235,11 @@ namespace Parsers.ReligionReader {
 
         /// <summary>
         /// The helper variables (_v...) build left-recursive lists: one rule takes the first item
-        /// and another appends an item to the list so far. REPLACE_BY_CHILD_IF_SINGLE lets the
-        /// single-item case collapse to its child in the syntax tree.
+        /// and another appends an item to the list so far. Replace puts each list's items in its
+        /// place, so they stand as siblings in the syntax tree.
         /// </summary>
         private static void Production_1C_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family)) {
@@ -253,7 +252,7 @@ namespace Parsers.ReligionReader {
         /// read. State 46 pops 2 to match.
         /// </summary>
         private static void Production_1C_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -267,7 +266,7 @@ namespace Parsers.ReligionReader {
         /// Production_1D_2 and Production_1D_3 extend it by one of each (states 19 and 20).
         /// </summary>
         private static void Production_1D_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family)) {
@@ -276,7 +275,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1D_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family)) {
@@ -285,7 +284,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1D_2(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -295,7 +294,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1D_3(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -309,7 +308,7 @@ namespace Parsers.ReligionReader {
         /// lookaheads also include terminal ID 27, which states 29, 30, 34 and 35 reduce on.
         /// </summary>
         private static void Production_1E_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family)) {
@@ -318,7 +317,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1E_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family)) {
@@ -327,7 +326,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1E_2(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -337,7 +336,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1E_3(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -351,7 +350,7 @@ namespace Parsers.ReligionReader {
         /// appends to it, popping 2.
         /// </summary>
         private static void Production_1F_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family)) {
@@ -360,7 +359,7 @@ namespace Parsers.ReligionReader {
         }
 
         private static void Production_1F_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -370,14 +369,14 @@ namespace Parsers.ReligionReader {
         }
 
         /// <summary>
-        /// Action for the augmented start rule. The first node is marked FILTER, and the second is
-        /// inlined into the root. State 5 pops exactly these 2 on lookahead terminal ID 1.
+        /// Action for the augmented start rule. The first node is promoted to the root, and the
+        /// second is dropped. State 5 pops exactly these 2 on lookahead terminal ID 1.
         /// </summary>
         private static void Production_20_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
-            nodes[0].Action= SyntaxTreeNodeAction.FILTER;
+            nodes[0].Action= SyntaxTreeNodeAction.Promote;
             family.AddChild(nodes[0]);
-            nodes[1].Action= SyntaxTreeNodeAction.REDUCE_AND_INLINE;
+            nodes[1].Action= SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             if (!root.HasEquivalentFamily(family)) {
                 root.AddFamily(family);
@@ -396,7 +395,7 @@ namespace Parsers.ReligionReader {
         /// reduction.
         /// </summary>
         private static SPPFNode[] staticNullChoicesSPPF = {
-            new SPPFNode(null, 0, SyntaxTreeNodeAction.REPLACE_BY_CHILD_IF_SINGLE)};
+            new SPPFNode(null, 0, SyntaxTreeNodeAction.Replace)};
 
         /// <summary>
         /// This gives the shared null-choice node its single empty family. It must run before any
