@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -15,6 +16,11 @@ namespace Parsers.Options
         public int NumID;
 
         /// <summary>
+        /// The date of a dated block, such as 1066.9.15 in a history file.
+        /// </summary>
+        public DateTime Date;
+
+        /// <summary>
         /// Both lists start empty rather than null.
         /// </summary>
         public List<Option> Options = new List<Option>();
@@ -22,9 +28,10 @@ namespace Parsers.Options
 
         /// <summary>
         /// Reads a group from its node: the first child names it, its Option children become
-        /// its options and its groupOption and intIdOptionGroup children its sub-groups.
+        /// its options and its groupOption and intIdOptionGroup children its sub-groups. A dated
+        /// block's first child is its date (year.month.day), which also gives Date.
         /// </summary>
-        public static OptionGroup Parse(SyntaxTreeNode node)
+        public static OptionGroup Parse(SyntaxTreeNode node, bool dated = false)
         {
             OptionGroup group = new OptionGroup();
 
@@ -37,6 +44,12 @@ namespace Parsers.Options
                 group.NumID = iid;
             else
                 group.StringID = sym.ValueText;
+
+            if (dated)
+            {
+                int[] ymd = sym.ValueText.Split('.').Select(int.Parse).ToArray();
+                group.Date = new DateTime(ymd[0], ymd[1], ymd[2]);
+            }
 
             var idOptions = node.Children.Where(child => child.Symbol.Name == "Option");
 
