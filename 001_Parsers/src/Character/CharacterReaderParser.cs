@@ -204,14 +204,14 @@ namespace Parsers.Character
 		}
 
 		/// <summary>
-		/// This last Option alternative sets the child's action to None before adding it. That
-		/// overrides any earlier Replace or InlineAll on that node, so the child stays in the tree
-		/// as its own node. The assignment must come before AddChild to take effect in this family.
+		/// This last Option alternative promotes its child, the group, so the group takes the
+		/// Option's place in the tree with the group's children. The assignment must come before
+		/// AddChild to take effect in this family.
 		/// </summary>
 		private static void Production_1B_5(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
-			nodes[0].Action = SyntaxTreeNodeAction.None;
+			nodes[0].Action = SyntaxTreeNodeAction.Promote;
 			family.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(family)) root.AddFamily(family);
 		}
@@ -258,13 +258,13 @@ namespace Parsers.Character
 
 		/// <summary>
 		/// 0x1E to 0x21 (30 to 33) are the helper variables, and each has a one-child and a
-		/// two-child form. Together these express repetition. Setting InlineAll on the root removes
+		/// two-child form. Together these express repetition. Setting Replace on the root removes
 		/// the helper node and splices all its children into the parent. A long repetition
 		/// therefore comes out as a flat list of siblings rather than a nested chain.
 		/// </summary>
 		private static void Production_1E_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(family)) root.AddFamily(family);
@@ -272,7 +272,7 @@ namespace Parsers.Character
 
 		private static void Production_1E_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			family.AddChild(nodes[1]);
@@ -281,7 +281,7 @@ namespace Parsers.Character
 
 		private static void Production_1F_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(family)) root.AddFamily(family);
@@ -289,7 +289,7 @@ namespace Parsers.Character
 
 		private static void Production_1F_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			family.AddChild(nodes[1]);
@@ -298,7 +298,7 @@ namespace Parsers.Character
 
 		private static void Production_20_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(family)) root.AddFamily(family);
@@ -306,7 +306,7 @@ namespace Parsers.Character
 
 		private static void Production_20_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			family.AddChild(nodes[1]);
@@ -315,7 +315,7 @@ namespace Parsers.Character
 
 		private static void Production_21_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			if (!root.HasEquivalentFamily(family)) root.AddFamily(family);
@@ -323,7 +323,7 @@ namespace Parsers.Character
 
 		private static void Production_21_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
-			root.Action = SyntaxTreeNodeAction.InlineAll;
+			root.Action = SyntaxTreeNodeAction.Replace;
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
 			family.AddChild(nodes[0]);
 			family.AddChild(nodes[1]);
@@ -331,15 +331,15 @@ namespace Parsers.Character
 		}
 
 		/// <summary>
-		/// 0x22 is 34, _Axiom_, which is axiomPrimeID. Its first child is forced to None so it
-		/// always stays a real node. The second child is replaced by its contents. State 5 reduces
+		/// 0x22 is 34, _Axiom_, which is axiomPrimeID. Its first child is promoted, so the tree's
+		/// root is the Start node with its children. The second child is replaced by its contents. State 5 reduces
 		/// this rule with length 2 on terminals[0] only, so acceptance happens only at that
 		/// terminal.
 		/// </summary>
 		private static void Production_22_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 		{
 			SPPFNodeFamily family = new SPPFNodeFamily(root);
-			nodes[0].Action = SyntaxTreeNodeAction.None;
+			nodes[0].Action = SyntaxTreeNodeAction.Promote;
 			family.AddChild(nodes[0]);
 			nodes[1].Action = SyntaxTreeNodeAction.Replace;
 			family.AddChild(nodes[1]);
@@ -433,11 +433,11 @@ namespace Parsers.Character
 			{
 				new SPPFNode(variables[8], 0), // <Start>
 			};
-			// This is the single empty node with InlineAll that every Reduction passes. An empty
+			// This is the single empty node with Replace that every Reduction passes. An empty
 			// part of a production therefore leaves nothing in the final tree.
 			staticNullChoicesSPPF = new SPPFNode[]
 			{
-				new SPPFNode(null, 0, SyntaxTreeNodeAction.InlineAll),
+				new SPPFNode(null, 0, SyntaxTreeNodeAction.Replace),
 			};
 			// Within each State, the terminal array and the two arrays after it line up by
 			// position, and the next pair of arrays also line up with each other. Every Reduction

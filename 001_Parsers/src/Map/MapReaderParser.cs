@@ -16,7 +16,6 @@ using System;
 using System.Collections.Generic;
 
 using Hime.Redist;
-using Hime.Redist.Lexer;
 using Hime.Redist.Parsers;
 
 namespace Parsers.Map

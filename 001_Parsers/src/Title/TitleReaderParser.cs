@@ -25,17 +25,17 @@ namespace Parsers.Title {
         static BaseRNGLR1Parser.State[] staticStates;
         /// <summary>
         /// numListOption, 5 symbols. Only the first token and the list (nodes[3]) are kept; the
-        /// other three are pruned from the tree.
+        /// other three are dropped from the tree.
         /// </summary>
         static void Production_11_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.Prune;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             // Two parse paths can reach the same node with the same children. The check stops a
             // second, identical family from being added to it.
@@ -43,13 +43,13 @@ namespace Parsers.Title {
                 root.AddFamily(family);
         }
         /// <summary>
-        /// idOption, 3 symbols: the first and third are kept and the middle token is pruned. Rules
+        /// idOption, 3 symbols: the first and third are kept and the middle token is dropped. Rules
         /// 13, 14 and 15 below follow the same shape.
         /// </summary>
         static void Production_12_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family))
@@ -58,7 +58,7 @@ namespace Parsers.Title {
         static void Production_13_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family))
@@ -67,7 +67,7 @@ namespace Parsers.Title {
         static void Production_14_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family))
@@ -76,7 +76,7 @@ namespace Parsers.Title {
         static void Production_15_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             family.AddChild(nodes[2]);
             if (!root.HasEquivalentFamily(family))
@@ -89,11 +89,11 @@ namespace Parsers.Title {
         static void Production_16_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
-            nodes[3].Action = SyntaxTreeNodeAction.Prune;
+            nodes[3].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[3]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
@@ -105,47 +105,47 @@ namespace Parsers.Title {
         static void Production_16_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.Prune;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         /// <summary>
         /// MaleName, 5 symbols. Only the name list survives, because the opening id-31 token is
-        /// pruned too. The node's own symbol is then the one thing telling it from FemaleName.
+        /// dropped too. The node's own symbol is then the one thing telling it from FemaleName.
         /// </summary>
         static void Production_17_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
-            nodes[0].Action = SyntaxTreeNodeAction.Prune;
+            nodes[0].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.Prune;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         /// <summary>
-        /// FemaleName, built like MaleName, with the opening id-33 token pruned.
+        /// FemaleName, built like MaleName, with the opening id-33 token dropped.
         /// </summary>
         static void Production_18_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
-            nodes[0].Action = SyntaxTreeNodeAction.Prune;
+            nodes[0].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.Prune;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
@@ -170,16 +170,16 @@ namespace Parsers.Title {
         }
         /// <summary>
         /// groupOption with no entries, 4 symbols. The first token is kept and the three after it
-        /// are pruned.
+        /// are dropped.
         /// </summary>
         static void Production_1A_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
-            nodes[3].Action = SyntaxTreeNodeAction.Prune;
+            nodes[3].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[3]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
@@ -191,12 +191,12 @@ namespace Parsers.Title {
         static void Production_1A_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
-            nodes[2].Action = SyntaxTreeNodeAction.Prune;
+            nodes[2].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[2]);
             family.AddChild(nodes[3]);
-            nodes[4].Action = SyntaxTreeNodeAction.Prune;
+            nodes[4].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[4]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
@@ -269,18 +269,18 @@ namespace Parsers.Title {
                 root.AddFamily(family);
         }
         /// <summary>
-        /// Every production marked List builds one of the repeated sequences. Alternative 0 starts
+        /// Every production marked Replace builds one of the repeated sequences. Alternative 0 starts
         /// the sequence with one element, and alternative 1 adds an element to an existing one.
         /// </summary>
         static void Production_1D_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_1D_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -291,14 +291,14 @@ namespace Parsers.Title {
         /// Options inside an intIdOptionGroup (_v6C0DB08D). Names are not accepted here.
         /// </summary>
         static void Production_1E_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_1E_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -310,21 +310,21 @@ namespace Parsers.Title {
         /// 8 and 7), and 2 and 3 add one to the list.
         /// </summary>
         static void Production_20_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_20_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_20_2(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -332,7 +332,7 @@ namespace Parsers.Title {
                 root.AddFamily(family);
         }
         static void Production_20_3(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -344,21 +344,21 @@ namespace Parsers.Title {
         /// list.
         /// </summary>
         static void Production_22_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_22_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_22_2(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -366,7 +366,7 @@ namespace Parsers.Title {
                 root.AddFamily(family);
         }
         static void Production_22_3(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -378,21 +378,21 @@ namespace Parsers.Title {
         /// 2 and 3 add one more of either.
         /// </summary>
         static void Production_23_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_23_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_23_2(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -400,7 +400,7 @@ namespace Parsers.Title {
                 root.AddFamily(family);
         }
         static void Production_23_3(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -412,14 +412,14 @@ namespace Parsers.Title {
         /// all groups end up under a single node.
         /// </summary>
         static void Production_24_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
         }
         static void Production_24_1(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
-            root.Action = SyntaxTreeNodeAction.List;
+            root.Action = SyntaxTreeNodeAction.Replace;
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             family.AddChild(nodes[0]);
             family.AddChild(nodes[1]);
@@ -428,13 +428,13 @@ namespace Parsers.Title {
         }
         /// <summary>
         /// The root wrapper. Groups is promoted to take its place and the trailing symbol 2 is
-        /// pruned, so the returned tree is rooted at Groups.
+        /// dropped, so the returned tree is rooted at Groups.
         /// </summary>
         static void Production_25_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes) {
             SPPFNodeFamily family = new SPPFNodeFamily(root);
             nodes[0].Action = SyntaxTreeNodeAction.Promote;
             family.AddChild(nodes[0]);
-            nodes[1].Action = SyntaxTreeNodeAction.Prune;
+            nodes[1].Action = SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             if (!root.HasEquivalentFamily(family))
                 root.AddFamily(family);
@@ -535,7 +535,7 @@ namespace Parsers.Title {
             staticNullVarsSPPF = new SPPFNode[] { new SPPFNode(variables[11], 0), };
             // A node with no symbol, passed as the last argument of every non-empty reduction in
             // the table.
-            staticNullChoicesSPPF = new SPPFNode[] { new SPPFNode(null, 0, SyntaxTreeNodeAction.List), };
+            staticNullChoicesSPPF = new SPPFNode[] { new SPPFNode(null, 0, SyntaxTreeNodeAction.Replace), };
             // The array length must be one more than the highest state a shift or goto names:
             // state 49 shifts to 61, so 62 slots. A target past the end fails when it is followed,
             // and an unset slot stays null.

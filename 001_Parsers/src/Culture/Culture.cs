@@ -1,0 +1,9 @@
+namespace Parsers.Culture
+{
+    /// <summary>
+    /// One culture of a culture group; CultureGroup keys its Cultures by name.
+    /// </summary>
+    public class Culture
+    {
+    }
+}
