@@ -1,7 +1,6 @@
 // Stands in for the Hime parser runtime, which no registry serves: a generalised LR parser over
 // the tables of the generated parsers, building a shared packed parse forest.
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Hime.Redist.Parsers
 {
@@ -71,7 +70,8 @@ namespace Hime.Redist.Parsers
         {
             internal readonly int State;
             internal readonly int Generation;
-            internal readonly Dictionary<StackNode, SPPFNode> Edges = new Dictionary<StackNode, SPPFNode>();
+            internal readonly List<StackNode> Below = new List<StackNode>(1);
+            internal readonly List<SPPFNode> Labels = new List<SPPFNode>(1);
 
             internal StackNode(int state, int generation)
             {
@@ -89,6 +89,8 @@ namespace Hime.Redist.Parsers
         protected ushort axiomPrimeID;
 
         private readonly LexerText lexer;
+        private readonly Dictionary<(ushort, int), SPPFNode> spans = new Dictionary<(ushort, int), SPPFNode>();
+        private readonly Queue<(StackNode, Reduction, StackNode)> pending = new Queue<(StackNode, Reduction, StackNode)>();
 
         protected BaseRNGLR1Parser(LexerText lexer)
         {
@@ -103,8 +105,7 @@ namespace Hime.Redist.Parsers
         /// </summary>
         public SyntaxTreeNode Analyse()
         {
-            Dictionary<int, StackNode> frontier = new Dictionary<int, StackNode>();
-            frontier[0] = new StackNode(0, 0);
+            List<StackNode> frontier = new List<StackNode> { new StackNode(0, 0) };
             for (int generation = 0; ; generation++)
             {
                 SymbolTokenText token = lexer.GetNextToken();
@@ -114,16 +115,18 @@ namespace Hime.Redist.Parsers
                 if (token.SymbolID == LexerText.Epsilon.SymbolID)
                     return axiom == null ? null : axiom.ToTree();
 
-                Dictionary<int, StackNode> next = new Dictionary<int, StackNode>();
+                List<StackNode> next = new List<StackNode>();
                 SPPFNode leaf = new SPPFNode(token, generation + 1);
-                foreach (StackNode node in frontier.Values)
+                foreach (StackNode node in frontier)
                 {
                     int target = states[node.State].Shift(token.SymbolID);
                     if (target < 0)
                         continue;
-                    if (!next.ContainsKey(target))
-                        next[target] = new StackNode(target, generation + 1);
-                    next[target].Edges[node] = leaf;
+                    StackNode shifted = next.Find(n => n.State == target);
+                    if (shifted == null)
+                        next.Add(shifted = new StackNode(target, generation + 1));
+                    shifted.Below.Add(node);
+                    shifted.Labels.Add(leaf);
                 }
                 if (next.Count == 0)
                     return null;
@@ -132,77 +135,105 @@ namespace Hime.Redist.Parsers
         }
 
         /// <summary>
-        /// Runs every reduction the frontier allows on the lookahead, until none adds to the
-        /// stack. A forest node stands for one variable over one span, so derivations that
-        /// meet share it. Gives the axiom's node once it is reduced.
+        /// Runs every reduction the frontier allows on the lookahead. A forest node stands for one
+        /// variable over one span, so derivations that meet share it. Gives the axiom's node once
+        /// it is reduced.
         /// </summary>
-        private SPPFNode Reduce(Dictionary<int, StackNode> frontier, int generation, ushort lookahead)
+        private SPPFNode Reduce(List<StackNode> frontier, int generation, ushort lookahead)
         {
-            Dictionary<(ushort, int), SPPFNode> spans = new Dictionary<(ushort, int), SPPFNode>();
+            spans.Clear();
+            foreach (StackNode node in frontier)
+                Enqueue(node, null, lookahead);
             SPPFNode axiom = null;
-            bool changed = true;
-            while (changed)
+            List<StackNode> ends = new List<StackNode>();
+            List<List<SPPFNode>> paths = new List<List<SPPFNode>>();
+            while (pending.Count > 0)
             {
-                changed = false;
-                foreach (StackNode node in frontier.Values.ToList())
+                (StackNode node, Reduction reduction, StackNode via) = pending.Dequeue();
+                SymbolVariable head = reduction.Rule.Head;
+                if (reduction.Length == 0)
                 {
-                    foreach (Reduction reduction in states[node.State].Reductions.Where(r => r.Lookahead == lookahead))
-                    {
-                        SymbolVariable head = reduction.Rule.Head;
-                        if (reduction.Length == 0)
-                        {
-                            changed |= Push(frontier, generation, node, head, reduction.NullNode);
-                            continue;
-                        }
-                        foreach (KeyValuePair<StackNode, List<SPPFNode>> path in Paths(node, reduction.Length))
-                        {
-                            (ushort, int) span = (head.SymbolID, path.Key.Generation);
-                            if (!spans.ContainsKey(span))
-                                spans[span] = new SPPFNode(head, generation);
-                            reduction.Rule.OnReduce(this, spans[span], path.Value);
-                            if (head.SymbolID == axiomPrimeID)
-                                axiom = spans[span];
-                            else
-                                changed |= Push(frontier, generation, path.Key, head, spans[span]);
-                        }
-                    }
+                    Push(frontier, generation, lookahead, node, head, reduction.NullNode);
+                    continue;
+                }
+                ends.Clear();
+                paths.Clear();
+                Paths(node, reduction.Length, via, new SPPFNode[reduction.Length], ends, paths);
+                for (int i = 0; i < ends.Count; i++)
+                {
+                    (ushort, int) span = (head.SymbolID, ends[i].Generation);
+                    SPPFNode reduced;
+                    if (!spans.TryGetValue(span, out reduced))
+                        spans[span] = reduced = new SPPFNode(head, generation);
+                    reduction.Rule.OnReduce(this, reduced, paths[i]);
+                    if (head.SymbolID == axiomPrimeID)
+                        axiom = reduced;
+                    else
+                        Push(frontier, generation, lookahead, ends[i], head, reduced);
                 }
             }
             return axiom;
         }
 
         /// <summary>
-        /// Adds the edge from the state that the variable leads to, over the node below; false
-        /// when the stack holds it already.
+        /// Queues the node's reductions on the lookahead; with via, only those over paths that
+        /// begin with the edge to via.
         /// </summary>
-        private bool Push(Dictionary<int, StackNode> frontier, int generation, StackNode below, SymbolVariable head, SPPFNode label)
+        private void Enqueue(StackNode node, StackNode via, ushort lookahead)
         {
-            int target = states[below.State].Goto(head.SymbolID);
-            if (!frontier.ContainsKey(target))
-                frontier[target] = new StackNode(target, generation);
-            if (frontier[target].Edges.ContainsKey(below))
-                return false;
-            frontier[target].Edges[below] = label;
-            return true;
+            foreach (Reduction reduction in states[node.State].Reductions)
+                if (reduction.Lookahead == lookahead && (via == null || reduction.Length > 0))
+                    pending.Enqueue((node, reduction, via));
         }
 
         /// <summary>
-        /// Each path of the given length down from the node: the node it ends on, and the labels
-        /// along it from left to right.
+        /// Adds the edge from the state that the variable leads to, over the node below, and
+        /// queues the reductions the new edge allows. Where a node of this generation stands on
+        /// the one that got the edge, every reduction is queued again, as paths from above may
+        /// now pass through it.
         /// </summary>
-        private static IEnumerable<KeyValuePair<StackNode, List<SPPFNode>>> Paths(StackNode node, int length)
+        private void Push(List<StackNode> frontier, int generation, ushort lookahead, StackNode below, SymbolVariable head, SPPFNode label)
+        {
+            int target = states[below.State].Goto(head.SymbolID);
+            StackNode node = frontier.Find(n => n.State == target);
+            if (node == null)
+            {
+                frontier.Add(node = new StackNode(target, generation));
+                node.Below.Add(below);
+                node.Labels.Add(label);
+                Enqueue(node, null, lookahead);
+                return;
+            }
+            if (node.Below.Contains(below))
+                return;
+            node.Below.Add(below);
+            node.Labels.Add(label);
+            if (frontier.Exists(above => above.Below.Contains(node)))
+                foreach (StackNode any in frontier)
+                    Enqueue(any, null, lookahead);
+            else
+                Enqueue(node, below, lookahead);
+        }
+
+        /// <summary>
+        /// Collects each path of the given length down from the node, by the edge to via where
+        /// one is given: the node it ends on, and the labels along it from left to right.
+        /// </summary>
+        private static void Paths(StackNode node, int length, StackNode via, SPPFNode[] labels, List<StackNode> ends, List<List<SPPFNode>> paths)
         {
             if (length == 0)
             {
-                yield return new KeyValuePair<StackNode, List<SPPFNode>>(node, new List<SPPFNode>());
-                yield break;
+                ends.Add(node);
+                paths.Add(new List<SPPFNode>(labels));
+                return;
             }
-            foreach (KeyValuePair<StackNode, SPPFNode> edge in node.Edges.ToList())
-                foreach (KeyValuePair<StackNode, List<SPPFNode>> path in Paths(edge.Key, length - 1))
-                {
-                    path.Value.Add(edge.Value);
-                    yield return path;
-                }
+            for (int i = 0; i < node.Below.Count; i++)
+            {
+                if (via != null && node.Below[i] != via)
+                    continue;
+                labels[length - 1] = node.Labels[i];
+                Paths(node.Below[i], length - 1, null, labels, ends, paths);
+            }
         }
     }
 }
