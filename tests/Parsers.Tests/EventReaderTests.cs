@@ -36,7 +36,7 @@ namespace ParsersTests
             Assert.Equal("GFX_event_normal_frame_war", e.Border);
             Assert.Equal("horn_sound", e.SoundID);
             Assert.Equal("some_value", Assert.Single(e.IDOptions).Value);
-            Assert.Equal("\"some text\"", Assert.Single(e.StringOptions).Value);
+            Assert.Equal("\"s\u00e5ng text\"", Assert.Single(e.StringOptions).Value);
             Assert.False(e.BoolOptions["hide_window"]);
             Assert.True(e.BoolOptions["is_triggered_only"]);
             Assert.Equal(2.5, Assert.Single(e.NumberOptions).Value);
