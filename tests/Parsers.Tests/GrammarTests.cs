@@ -100,7 +100,7 @@ namespace ParsersTests
             SyntaxTreeNode root = new RuleReaderParser(new RuleReaderLexer(Read("rules.txt"))).Analyse();
 
             AssertEntries(root, "Rules", "dateOption", "dateOption");
-            Assert.Equal("dateOption(769.1.1 Option(boolOption(gender yes)) Option(idOption(culture norse)) numberListOption(101 102 103) idListOption(titles k_sweden k_norway) "
+            Assert.Equal("dateOption(769.1.1 Option(boolOption(gender yes)) Option(idOption(culture norse)) numberListOption(provinces 101 102 103) idListOption(titles k_sweden k_norway) "
                 + "groupOption(effect Option(idOption(holder norse_king)) Option(boolOption(restricted no))))",
                 Render(root.Children[0]));
             Assert.Equal("dateOption(1066.9.15 Option(boolOption(shattered no)) dateOption(1066.10.1 Option(boolOption(late yes))))", Render(root.Children[1]));

@@ -66,13 +66,12 @@ namespace Parsers.History
 			root.AddFamily(F);
 	}
 	/// <summary>
-	/// A numberListOption keeps only nodes[3]; the other four nodes are dropped. The option node is
-	/// therefore left with a single child.
+	/// A numberListOption keeps its leading node and nodes[3]; the braces and the equals sign are
+	/// dropped.
 	/// </summary>
 	private static void Production_14_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 	{
 		SPPFNodeFamily F = new SPPFNodeFamily(root);
-		nodes[0].Action = SyntaxTreeNodeAction.Drop;
 		F.AddChild(nodes[0]);
 		nodes[1].Action = SyntaxTreeNodeAction.Drop;
 		F.AddChild(nodes[1]);
@@ -85,8 +84,7 @@ namespace Parsers.History
 			root.AddFamily(F);
 	}
 	/// <summary>
-	/// An idListOption keeps both the leading node and nodes[3], unlike numberListOption, which
-	/// drops its leading node.
+	/// An idListOption keeps both the leading node and nodes[3], as numberListOption does.
 	/// </summary>
 	private static void Production_15_0(BaseRNGLR1Parser parser, SPPFNode root, List<SPPFNode> nodes)
 	{
