@@ -49,6 +49,10 @@ namespace ParsersTests
             Assert.True(norse.CanGrantClaim);
             Assert.False(norse.CanCallCrusade);
             Assert.Equal(new[] { Option.OptionType.IDOption, Option.OptionType.StringOption }, norse.MiscOptions.Select(o => o.Type));
+
+            Option aggression = reader.Religions["tengri_pagan"].MiscOptions.Single();
+            Assert.Equal("aggression", aggression.Name);
+            Assert.Equal(1.5, aggression.Value);
         }
 
         [Fact]

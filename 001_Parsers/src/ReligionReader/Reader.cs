@@ -235,9 +235,9 @@ namespace Parsers.ReligionReader
                         break;
 
                     case "numberOption":
-                        // Religion numbers are parsed as whole numbers, so a value like "1.5"
-                        // throws here, although the same key is parsed as a double at group level.
-                        nOptionList[label.ValueText] = int.Parse(data.ValueText);
+                        // The number is parsed with the current culture's format, as at group
+                        // level, and text that is not a number throws.
+                        nOptionList[label.ValueText] = double.Parse(data.ValueText);
                         break;
 
                     // The colour token's children are three number tokens and no label.
