@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 
 using System.IO;
 
@@ -145,9 +146,13 @@ namespace Parsers.EventReader
 
                     case "numberOption":
 
-                        // double.Parse uses the current culture and throws on text it cannot read,
-                        // which ends the whole call to Parse.
-                        numberOptions[optionName.ValueText] = double.Parse(optionValue.ValueText);
+                        // Numbers are read with the invariant culture; text that cannot be read
+                        // is reported to Errors and the option is skipped.
+                        double numberValue;
+                        if (double.TryParse(optionValue.ValueText, NumberStyles.Float, CultureInfo.InvariantCulture, out numberValue))
+                            numberOptions[optionName.ValueText] = numberValue;
+                        else
+                            Errors.Add(string.Format("Invalid number {0} for option {1}", optionValue.ValueText, optionName.ValueText));
                         break;
                 }
             }

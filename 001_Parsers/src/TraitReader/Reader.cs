@@ -537,7 +537,7 @@ namespace Parsers.TraitReader
                             Option.OptionType.StringOption, newGroup));
                         break;
                     case "numberOption":
-                        newGroup.Options.Add(new Option(keyToken.ValueText, double.Parse(valueToken.ValueText),
+                        newGroup.Options.Add(new Option(keyToken.ValueText, double.Parse(valueToken.ValueText, CultureInfo.InvariantCulture),
                             Option.OptionType.NumberOption, newGroup));
                         break;
                     case "colorOption":
