@@ -260,13 +260,13 @@ namespace Parsers.NicknameReader {
         }
         /// <summary>
         /// Top-level rule for ID 27, reduced in state 5 with length 2, after state 1 has shifted
-        /// terminal 2 behind the ID 24 node. nodes[0] is marked Drop and nodes[1] Replace.
+        /// terminal 2 behind the ID 24 node. nodes[0] is marked Promote and nodes[1] Drop.
         /// </summary>
         private static void Production_1B_0(Hime.Redist.Parsers.BaseRNGLR1Parser parser, Hime.Redist.Parsers.SPPFNode root, System.Collections.Generic.List<Hime.Redist.Parsers.SPPFNode> nodes) {
             Hime.Redist.Parsers.SPPFNodeFamily family = new Hime.Redist.Parsers.SPPFNodeFamily(root);
-            nodes[0].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
+            nodes[0].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Promote;
             family.AddChild(nodes[0]);
-            nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Replace;
+            nodes[1].Action = Hime.Redist.Parsers.SyntaxTreeNodeAction.Drop;
             family.AddChild(nodes[1]);
             if (!root.HasEquivalentFamily(family)) {
                 root.AddFamily(family);
