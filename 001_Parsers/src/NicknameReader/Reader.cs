@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -145,9 +146,9 @@ namespace Parsers.NicknameReader
 						group.Options.Add(new Option(name.ValueText, value.ValueText, Option.OptionType.StringOption, group));
 						break;
 					case "numberOption":
-						// double.Parse uses the current culture, so a comma-decimal locale can
-						// misread or reject values like "0.5".
-						group.Options.Add(new Option(name.ValueText, double.Parse(value.ValueText), Option.OptionType.NumberOption, group));
+						// double.Parse uses the invariant culture, so values like "0.5" read the
+						// same under any locale.
+						group.Options.Add(new Option(name.ValueText, double.Parse(value.ValueText, CultureInfo.InvariantCulture), Option.OptionType.NumberOption, group));
 						break;
 					case "colorOption":
 						// Colour options carry three numeric children after the name, read from
