@@ -3,6 +3,7 @@ using Hime.Redist.Lexer;
 using Hime.Redist.Parsers;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.IO;
@@ -163,8 +164,8 @@ namespace Parsers.TraitReader
                         stringOptions[keyToken.ValueText] = valueToken.ValueText;
                         break;
                     case "numberOption":
-                        // double.Parse follows the current culture, and malformed text throws.
-                        numberOptions[keyToken.ValueText] = double.Parse(valueToken.ValueText);
+                        // double.Parse uses the invariant culture, and malformed text throws.
+                        numberOptions[keyToken.ValueText] = double.Parse(valueToken.ValueText, CultureInfo.InvariantCulture);
                         break;
                 }
             }
