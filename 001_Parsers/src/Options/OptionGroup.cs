@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using Hime.Redist.Parsers;
 
@@ -78,7 +79,7 @@ namespace Parsers.Options
 
                     case "numberOption":
 
-                        group.Options.Add(new Option(optionName.ValueText, double.Parse(optionValue.ValueText), Option.OptionType.NumberOption, group));
+                        group.Options.Add(new Option(optionName.ValueText, double.Parse(optionValue.ValueText, CultureInfo.InvariantCulture), Option.OptionType.NumberOption, group));
                         break;
 
                     case "colorOption":
