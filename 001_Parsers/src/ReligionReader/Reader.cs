@@ -2,6 +2,7 @@ using Hime.Redist.Parsers;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -106,9 +107,9 @@ namespace Parsers.ReligionReader
                         break;
 
                     case "numberOption":
-                        // The number is parsed with the current culture's format, and text that is
-                        // not a number throws.
-                        nOptionList[label.ValueText] = double.Parse(data.ValueText);
+                        // The number is parsed with the invariant culture, and text that is not a
+                        // number throws.
+                        nOptionList[label.ValueText] = double.Parse(data.ValueText, CultureInfo.InvariantCulture);
                         break;
                 }                
             }
@@ -235,17 +236,17 @@ namespace Parsers.ReligionReader
                         break;
 
                     case "numberOption":
-                        // The number is parsed with the current culture's format, as at group
-                        // level, and text that is not a number throws.
-                        nOptionList[label.ValueText] = double.Parse(data.ValueText);
+                        // The number is parsed with the invariant culture, as at group level, and
+                        // text that is not a number throws.
+                        nOptionList[label.ValueText] = double.Parse(data.ValueText, CultureInfo.InvariantCulture);
                         break;
 
                     // The colour token's children are three number tokens and no label.
                     case "colorOption":
                         double r, g, b;
-                        r = double.Parse(((SymbolTokenText)(subnode.Children[0].Symbol)).ValueText);
-                        g = double.Parse(((SymbolTokenText)(subnode.Children[1].Symbol)).ValueText);
-                        b = double.Parse(((SymbolTokenText)(subnode.Children[2].Symbol)).ValueText);
+                        r = double.Parse(((SymbolTokenText)(subnode.Children[0].Symbol)).ValueText, CultureInfo.InvariantCulture);
+                        g = double.Parse(((SymbolTokenText)(subnode.Children[1].Symbol)).ValueText, CultureInfo.InvariantCulture);
+                        b = double.Parse(((SymbolTokenText)(subnode.Children[2].Symbol)).ValueText, CultureInfo.InvariantCulture);
                         // A channel above 1 is taken to be on the 0–255 scale already, and a value
                         // of 0–1 is scaled up. For example, 0.5 gives (int)127.5 = 127, while 1
                         // gives 255.
