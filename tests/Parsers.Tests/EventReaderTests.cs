@@ -75,6 +75,27 @@ namespace ParsersTests
         }
 
         [Fact]
+        public void ReadsNumbersWithAPointWhateverTheCulture()
+        {
+            Reader reader = new Reader();
+            TestData.InCulture("de-DE", () => reader.Parse(TestData.Path("Events", "numbers.txt")));
+            Event e = reader.CharacterEvents["numbers.1"];
+
+            Assert.Equal(0.5, e.NumberOptions["weight_multiplier"]);
+            Assert.Equal(12.5, e.Immediate.Options.Single().Value);
+        }
+
+        [Fact]
+        public void ReportsANumberItCannotReadAndKeepsTheEvent()
+        {
+            Reader reader = new Reader();
+            reader.Parse(TestData.Path("Events", "bad_number.txt"));
+
+            Assert.Equal("Invalid number - for option weight_multiplier", Assert.Single(reader.Errors));
+            Assert.Empty(reader.CharacterEvents["bad_number.1"].NumberOptions);
+        }
+
+        [Fact]
         public void ReportsAMissingBraceWithItsFileAndLine()
         {
             Reader reader = new Reader();

@@ -70,6 +70,17 @@ namespace ParsersTests
         }
 
         [Fact]
+        public void ReadsNumbersWithAPointWhateverTheCulture()
+        {
+            Reader reader = new Reader();
+            TestData.InCulture("de-DE", () => reader.Parse(TestData.Path("Religions", "religions.txt")));
+
+            Assert.Equal(2.5, reader.ReligionGroups["christian"].MiscOptions.Single().Value);
+            Assert.Equal(1.5, reader.Religions["tengri_pagan"].MiscOptions.Single().Value);
+            Assert.Equal(Color.FromArgb(204, 204, 0), reader.Religions["catholic"].Colour);
+        }
+
+        [Fact]
         public void MovesAReligionDefinedAgainToTheLaterGroup()
         {
             Reader reader = new Reader();
