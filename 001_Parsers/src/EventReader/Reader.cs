@@ -179,8 +179,8 @@ namespace Parsers.EventReader
 
             e.NumberOptions = numberOptions;
 
-            // A quoted string id is applied after any bare id at line 147, so it overrides that
-            // one; quotes are stripped from these well-known strings only.
+            // A quoted string id is applied after any bare id above, so it overrides that one;
+            // quotes are stripped from these well-known strings only.
             if (stringOptions.ContainsKey("id")) { e.NamespaceID = stringOptions["id"].Replace("\"", ""); stringOptions.Remove("id"); }
             if (stringOptions.ContainsKey("desc")) { e.Description = stringOptions["desc"].Replace("\"", ""); stringOptions.Remove("desc"); }
             if (stringOptions.ContainsKey("border")) { e.Border = stringOptions["border"].Replace("\"", ""); stringOptions.Remove("border"); }
