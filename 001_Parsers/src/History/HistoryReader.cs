@@ -37,29 +37,29 @@ namespace Parsers.History
             // line, which the Trim calls below discard.
             string[] lines = input.Split(input.Contains('\r') ? '\r' : '\n');
 
-            bool isvalid = true;
+            bool commentsOnly = true;
             for(int i = 0; i < lines.Length; i++)
             {
                 // Any line that is neither blank nor a '#' comment means the file must be parsed;
                 // a file of only comments or blank lines adds nothing and records no error.
                 if(!lines[i].Trim().StartsWith("#") && !String.IsNullOrEmpty(lines[i].Trim()))
                 {
-                    isvalid = false;
+                    commentsOnly = false;
                     break;
                 }
             }
 
-            if(isvalid) return;
+            if(commentsOnly) return;
 
-            var terms = new ProvinceReaderLexer(input);
-            var parser = new ProvinceReaderParser(terms);
+            var lexer = new ProvinceReaderLexer(input);
+            var parser = new ProvinceReaderParser(lexer);
             var ret = parser.Analyse();
 
             if(ret == null)
             {
                 Errors.Add(String.Format("Lexical error in file {0}, line {1}",
                                          new FileInfo(filename).Name,
-                                         terms.CurrentLine));
+                                         lexer.CurrentLine));
                 return;
             }
 
@@ -87,8 +87,7 @@ namespace Parsers.History
                 // are skipped.
                 if(node.Children[0].Symbol.Name != "dateOption") continue;
 
-                var temp = OptionGroup.Parse(node.Children[0], true);
-                History.Add(temp);
+                History.Add(OptionGroup.Parse(node.Children[0], true));
             }
         }
     }
