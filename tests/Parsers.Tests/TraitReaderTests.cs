@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Linq;
 using Parsers.Options;
 using Parsers.Trait;
@@ -59,19 +58,13 @@ namespace ParsersTests
         [Fact]
         public void ReadsNumbersAlikeWhateverTheCulture()
         {
-            CultureInfo before = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-            try
+            TestData.InCulture("de-DE", () =>
             {
                 TraitReader reader = new TraitReader();
                 reader.Parse(TestData.Path("Traits", "traits.txt"));
 
                 Assert.Equal(0.5, reader.Traits["brave"].Fertility);
-            }
-            finally
-            {
-                CultureInfo.CurrentCulture = before;
-            }
+            });
         }
 
         [Fact]
