@@ -52,11 +52,11 @@ namespace Parsers.Options
                 group.Date = new DateTime(ymd[0], ymd[1], ymd[2]);
             }
 
-            var optionNodes = node.Children.Where(child => child.Symbol.Name == "Option");
+            var idOptions = node.Children.Where(child => child.Symbol.Name == "Option");
 
-            foreach (SyntaxTreeNode optionNode in optionNodes)
+            foreach (SyntaxTreeNode idOption in idOptions)
             {
-                SyntaxTreeNode optionParent = optionNode.Children[0];
+                SyntaxTreeNode optionParent = idOption.Children[0];
                 SymbolTokenText optionName = (SymbolTokenText)optionParent.Children[0].Symbol;
                 SymbolTokenText optionValue = (SymbolTokenText)optionParent.Children[1].Symbol;
 
