@@ -37,29 +37,29 @@ namespace Parsers.History
             // line, which the Trim calls below discard.
             string[] lines = input.Split(input.Contains('\r') ? '\r' : '\n');
 
-            bool commentsOnly = true;
+            bool isvalid = true;
             for(int i = 0; i < lines.Length; i++)
             {
                 // Any line that is neither blank nor a '#' comment means the file must be parsed;
                 // a file of only comments or blank lines adds nothing and records no error.
                 if(!lines[i].Trim().StartsWith("#") && !String.IsNullOrEmpty(lines[i].Trim()))
                 {
-                    commentsOnly = false;
+                    isvalid = false;
                     break;
                 }
             }
 
-            if(commentsOnly) return;
+            if(isvalid) return;
 
-            var lexer = new ProvinceReaderLexer(input);
-            var parser = new ProvinceReaderParser(lexer);
+            var terms = new ProvinceReaderLexer(input);
+            var parser = new ProvinceReaderParser(terms);
             var ret = parser.Analyse();
 
             if(ret == null)
             {
                 Errors.Add(String.Format("Lexical error in file {0}, line {1}",
                                          new FileInfo(filename).Name,
-                                         lexer.CurrentLine));
+                                         terms.CurrentLine));
                 return;
             }
 
@@ -87,7 +87,8 @@ namespace Parsers.History
                 // are skipped.
                 if(node.Children[0].Symbol.Name != "dateOption") continue;
 
-                History.Add(OptionGroup.Parse(node.Children[0], true));
+                var temp = OptionGroup.Parse(node.Children[0], true);
+                History.Add(temp);
             }
         }
     }
