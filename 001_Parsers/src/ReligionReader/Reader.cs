@@ -210,9 +210,9 @@ namespace Parsers.ReligionReader
             List<Color> colors = new List<Color>();
             List<string> godNames = new List<string>();
 
-            Religion religion = new Religion();
+            Religion rg = new Religion();
             SymbolTokenText name = node.Children[0].Symbol as SymbolTokenText;
-            religion.Name = name.ValueText;
+            rg.Name = name.ValueText;
 
             IEnumerable<SyntaxTreeNode> options = node.Children.Where(c => c.Symbol.Name == "Option");
             foreach (SyntaxTreeNode n in options)
@@ -272,78 +272,78 @@ namespace Parsers.ReligionReader
                 }
             }
 
-            religion.GodNames = godNames;
+            rg.GodNames = godNames;
             // At least one colour must be given, or indexing colors[0] throws. Only the first
             // colour is kept.
-            religion.Colour = colors[0];
+            rg.Colour = colors[0];
 
             if (idOptionList.ContainsKey("graphical_culture"))
             {
-                religion.GraphicalCulture = idOptionList["graphical_culture"];
+                rg.GraphicalCulture = idOptionList["graphical_culture"];
                 idOptionList.Remove("graphical_culture");
             }
             if (idOptionList.ContainsKey("scripture_name"))
             {
-                religion.ScriptureName = idOptionList["scripture_name"];
+                rg.ScriptureName = idOptionList["scripture_name"];
                 idOptionList.Remove("scripture_name");
             }
             if (idOptionList.ContainsKey("can_grant_invasion_cb"))
             {
-                religion.CanGrantInvasionCB = idOptionList["can_grant_invasion_cb"];
+                rg.CanGrantInvasionCB = idOptionList["can_grant_invasion_cb"];
                 idOptionList.Remove("can_grant_invasion_cb");
             }
             if (nOptionList.ContainsKey("icon"))
             {
                 // The icon and max_wives values are stored as doubles and cast back to int.
-                religion.IconID = (int)nOptionList["icon"];
+                rg.IconID = (int)nOptionList["icon"];
                 nOptionList.Remove("icon");
             }
             if (nOptionList.ContainsKey("max_wives"))
             {
-                religion.MaxWives = (int)nOptionList["max_wives"];
+                rg.MaxWives = (int)nOptionList["max_wives"];
                 nOptionList.Remove("max_wives");
             }
 
             if (sOptionList.ContainsKey("crusade_name"))
             {
                 // Double quotes are removed from the crusade name.
-                religion.CrusadeName = sOptionList["crusade_name"].Replace("\"", "");
+                rg.CrusadeName = sOptionList["crusade_name"].Replace("\"", "");
                 sOptionList.Remove("crusade_name");
             }
 
             if (boolOptionList.ContainsKey("investiture"))
             {
-                religion.Investiture = boolOptionList["investiture"];
+                rg.Investiture = boolOptionList["investiture"];
                 boolOptionList.Remove("investiture");
             }
             if (boolOptionList.ContainsKey("can_excommunicate"))
             {
-                religion.CanExcommunicate = boolOptionList["can_excommunicate"];
+                rg.CanExcommunicate = boolOptionList["can_excommunicate"];
                 boolOptionList.Remove("can_excommunicate");
             }
             if (boolOptionList.ContainsKey("can_grant_divorce"))
             {
-                religion.CanGrantDivorce = boolOptionList["can_grant_divorce"];
+                rg.CanGrantDivorce = boolOptionList["can_grant_divorce"];
                 boolOptionList.Remove("can_grant_divorce");
             }
             if (boolOptionList.ContainsKey("can_grant_claim"))
             {
-                religion.CanGrantClaim = boolOptionList["can_grant_claim"];
+                rg.CanGrantClaim = boolOptionList["can_grant_claim"];
                 boolOptionList.Remove("can_grant_claim");
             }
             if (boolOptionList.ContainsKey("can_call_crusade"))
             {
-                religion.CanCallCrusade = boolOptionList["can_call_crusade"];
+                rg.CanCallCrusade = boolOptionList["can_call_crusade"];
                 boolOptionList.Remove("can_call_crusade");
             }
             if (boolOptionList.ContainsKey("priests_can_marry"))
             {
-                religion.PriestsCanMarry = boolOptionList["priests_can_marry"];
+                rg.PriestsCanMarry = boolOptionList["priests_can_marry"];
                 boolOptionList.Remove("priests_can_marry");
             }
             if (boolOptionList.ContainsKey("psc_marriage"))
             {
-                religion.PSCMarriage = boolOptionList["psc_marriage"];
+                rg.PSCMarriage = boolOptionList["psc_marriage"];
                 boolOptionList.Remove("psc_marriage");
             }
 
@@ -352,27 +352,27 @@ namespace Parsers.ReligionReader
             // copied into MiscOptions.
             if (idOptionList.ContainsKey("parent"))
             {
-                religion.Parent = this.Religions.ToList().Find(c => c.Value.Name == idOptionList["parent"]).Value;
+                rg.Parent = this.Religions.ToList().Find(c => c.Value.Name == idOptionList["parent"]).Value;
             }
 
             foreach (var kvp in idOptionList)
             {
-                religion.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.IDOption, null));
+                rg.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.IDOption, null));
             }
             foreach (var kvp in sOptionList)
             {
-                religion.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.StringOption, null));
+                rg.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.StringOption, null));
             }
             foreach (var kvp in boolOptionList)
             {
-                religion.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.BoolOption, null));
+                rg.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.BoolOption, null));
             }
             foreach (var kvp in nOptionList)
             {
-                religion.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.NumberOption, null));
+                rg.MiscOptions.Add(new Option(kvp.Key, kvp.Value, Option.OptionType.NumberOption, null));
             }
 
-            return religion;
+            return rg;
         }
     }
 }
