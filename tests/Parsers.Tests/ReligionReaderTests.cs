@@ -81,6 +81,23 @@ namespace ParsersTests
         }
 
         [Fact]
+        public void ReportsNumbersItCannotReadAndKeepsTheGroupAndReligion()
+        {
+            Reader reader = new Reader();
+            reader.Parse(TestData.Path("Religions", "bad_number.txt"));
+
+            Assert.Equal(new[] { "Invalid number - for option aggression", "Invalid number - for option aggression" }, reader.Errors);
+            ReligionGroup group = reader.ReligionGroups["pagan_group"];
+            Assert.True(group.Playable);
+            Assert.Empty(group.MiscOptions);
+            Religion religion = group.Religions["sky_faith"];
+            Assert.Equal("westerngfx", religion.GraphicalCulture);
+            Assert.Equal(Color.FromArgb(51, 102, 255), religion.Colour);
+            Assert.Equal(3, religion.MaxWives);
+            Assert.Empty(religion.MiscOptions);
+        }
+
+        [Fact]
         public void MovesAReligionDefinedAgainToTheLaterGroup()
         {
             Reader reader = new Reader();

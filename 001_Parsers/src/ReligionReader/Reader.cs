@@ -107,9 +107,13 @@ namespace Parsers.ReligionReader
                         break;
 
                     case "numberOption":
-                        // The number is parsed with the invariant culture, and text that is not a
-                        // number throws.
-                        nOptionList[label.ValueText] = double.Parse(data.ValueText, CultureInfo.InvariantCulture);
+                        // The number is parsed with the invariant culture; text that is not a
+                        // number is reported to Errors and the option is skipped.
+                        double number;
+                        if (double.TryParse(data.ValueText, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+                            nOptionList[label.ValueText] = number;
+                        else
+                            Errors.Add(string.Format("Invalid number {0} for option {1}", data.ValueText, label.ValueText));
                         break;
                 }                
             }
@@ -237,8 +241,12 @@ namespace Parsers.ReligionReader
 
                     case "numberOption":
                         // The number is parsed with the invariant culture, as at group level, and
-                        // text that is not a number throws.
-                        nOptionList[label.ValueText] = double.Parse(data.ValueText, CultureInfo.InvariantCulture);
+                        // text that is not a number is reported to Errors and the option skipped.
+                        double number;
+                        if (double.TryParse(data.ValueText, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+                            nOptionList[label.ValueText] = number;
+                        else
+                            Errors.Add(string.Format("Invalid number {0} for option {1}", data.ValueText, label.ValueText));
                         break;
 
                     // The colour token's children are three number tokens and no label.
