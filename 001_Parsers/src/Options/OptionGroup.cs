@@ -40,7 +40,7 @@ namespace Parsers.Options
 
             int iid;
             // Purely numeric group names become NumID and leave StringID unset, so they fall
-            // through to MiscOptionGroups in the readers.
+            // through to MiscOptionGroups in ParseEvent.
             if (int.TryParse(sym.ValueText, out iid))
                 group.NumID = iid;
             else
